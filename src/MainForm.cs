@@ -907,14 +907,15 @@ namespace SOLDEVO
         /// </summary>
         private bool IsRegeditItemExist(string subKey, string value)
         {
-            // Exact, case-sensitive match of name among the direct subkeys of HKLM\software.
+            // Case-insensitive match of name among the direct subkeys of HKLM\software, as Windows
+            // registry key names are (Mono stores them lowercased).
             string[] subKeyNames;
             RegistryKey hkml = Registry.LocalMachine;
             RegistryKey software = hkml.OpenSubKey(subKey);          // "SOFTWARE"
             subKeyNames = software.GetSubKeyNames();                //到SOFTWARE项下找键名
             foreach (string keyName in subKeyNames)               //遍历整个上面的键名数组
             {
-                if (keyName.Equals(value))                          //判断该键是否存在
+                if (keyName.Equals(value, StringComparison.OrdinalIgnoreCase)) //判断该键是否存在
                 {
                     hkml.Close();
                     return true;
