@@ -39,7 +39,7 @@ def main():
             buf += os.read(master, 1024)
             while buf:
                 reply, used = None, 1
-                if buf[0] == 0x02 and state in ("idle", "session"):  # 新的连接命令
+                if buf[0] == 0x02 and state != "hello":  # 新的连接命令
                     if len(buf) < 8:
                         break
                     if buf[:8] == CMD_CONNECT_1:
