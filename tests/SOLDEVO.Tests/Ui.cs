@@ -111,7 +111,7 @@ namespace SOLDEVO.Tests
         }
 
         /// <summary>
-        /// 等待一个消息框，读出文字并关闭它
+        /// 等待一个消息框（Mono 的 MessageBoxForm），读出文字并关闭它
         /// </summary>
         public string CloseMessage()
         {
@@ -122,7 +122,7 @@ namespace SOLDEVO.Tests
         }
 
         /// <summary>
-        /// 在打开/保存文件界面里填入文件名并确定
+        /// 在打开/保存文件界面（Mono 的 FileDialog）里填入文件名并确定
         /// </summary>
         public void ChooseFile(string path)
         {
