@@ -66,12 +66,12 @@ namespace SOLDEVO
         }
 
         /// <summary>
-        /// 显示进度；通信中 3 秒没有进展则停止通信，提示通信错误
+        /// 显示进度；通信中 3 秒没有进展则停止通信，提示通信错误；有消息框时（界面不可获得焦点）不计时
         /// </summary>
         private void CommTimer_Tick(object sender, EventArgs e)
         {
             if (pbar_Comm.Value != main.g_uCountProgress) main.g_dwCommTimerCount = 0; //有进展，超时计数复位
-            else if (main.Comm.IsOpen && !main.flg_Completed && ++main.g_dwCommTimerCount == 30) //通信超时
+            else if (main.Comm.IsOpen && !main.flg_Completed && CanFocus && ++main.g_dwCommTimerCount == 30) //通信超时
             {
                 main.Comm.DataReceived -= new SerialDataReceivedEventHandler(main.Comm_DataReceived); //解除数据接收绑定
                 main.Comm.Close(); //关闭串口

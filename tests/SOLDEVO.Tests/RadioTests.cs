@@ -84,8 +84,12 @@ namespace SOLDEVO.Tests
             using (var radio = new Radio(Image("123456")))
             using (var ui = new Ui(2, Radio.Port))
             {
-                ReadForm read;
-                Assert.Equal("Password error!", Run(ui, "menubtn_Read", out read));
+                ReadForm read = ui.Open<ReadForm>("menubtn_Read");
+                ui.Click(read, "btn_Start");
+                ui.WaitForm(f => f.GetType().Name == "MessageBoxForm");
+                Thread.Sleep(4000); //密码错误提示留在屏幕上时不再计通信超时
+                Assert.Equal(1, ui.Do(() => Application.OpenForms.Cast<Form>().Count(f => f.GetType().Name == "MessageBoxForm")));
+                Assert.Equal("Password error!", ui.CloseMessage());
                 WaitPortClosed(ui);
                 ui.Do(() => { ui.Field<TextBox>("txt_Old").Text = "123456"; });
                 ui.Click(read, "btn_Start");
