@@ -255,6 +255,7 @@ namespace SOLDEVO
             try
             {
                 g_strPort = ReadFromRegistry("V1 Comm Port"); //读取注册表里的串口端号值 
+                if (g_strPort == string.Empty) g_strPort = "COM1"; //注册表里没有串口端号，选择默认的COM1
             }
             catch { g_strPort = "COM1"; } //读取串口端口号出错，则选择默认的COM1
 
@@ -891,10 +892,12 @@ namespace SOLDEVO
                 if (!IsRegeditItemExist("software", name))
                 {
                     RegistryKey Key = key.CreateSubKey("software" + "\\" + name);  // 项,注意,这种操作子项方法不打开
+                    Key.Close();
                 }
                 RegistryKey Key2 = key.OpenSubKey("software" + "\\" + name, true); //  为windows对象肯定有 software，   true开启RegistryKey项写入
 
                 Key2.SetValue(name, value);  //  在创建的Key上设置软件的参数值，名称或版本  
+                Key2.Close();
             }
             catch (Exception ex)
             {
@@ -917,10 +920,12 @@ namespace SOLDEVO
             {
                 if (keyName.Equals(value, StringComparison.OrdinalIgnoreCase)) //判断该键是否存在
                 {
+                    software.Close();
                     hkml.Close();
                     return true;
                 }
             }
+            software.Close();
             hkml.Close();
             return false;
         }
@@ -941,6 +946,7 @@ namespace SOLDEVO
                 }
                 RegistryKey software = Registry.LocalMachine.OpenSubKey("software" + "\\" + name, true); //为windows对象肯定有 software，   true开启RegistryKey项写入
                 string str = software.GetValue(name).ToString();  //读取 到软件参数值： 名称或版本 数据类型为 string
+                software.Close();
                 return str;
             }
             catch (Exception exp)
@@ -2117,13 +2123,13 @@ namespace SOLDEVO
             // SerialData.Eof reports an end-of-file character rather than plain data, and it is
             // skipped without reading.
             if (e.EventType == SerialData.Eof) return; //异常，返回
-            if (Comm.IsOpen && Comm.BytesToRead > 0)
+            while (Comm.IsOpen && Comm.BytesToRead > 0) //一次事件可带来多个字节，读完为止
             {
                 // DataReceived is raised on a worker thread, which is why every control access in
                 // this handler and in RevDateOperation goes through Invoke.
                 try
                 {
-                    // Each event stores one byte. g_dwRecvCount is the fill level of the 12-byte
+                    // Each pass stores one byte. g_dwRecvCount is the fill level of the 12-byte
                     // frame, and RevDateOperation resets it once a frame is complete. A 13th byte
                     // without a reset runs past the buffer, and that exception lands in the catch
                     // below.

@@ -98,7 +98,7 @@ namespace System.IO.Ports
         }
 
         /// <summary>
-        /// 接收线程：把收到的字节排队，只要有 ReceivedBytesThreshold 个字节等待且处理程序取走了字节，就再次引发 DataReceived
+        /// 接收线程：把每次收到的字节排队，有 ReceivedBytesThreshold 个字节等待时引发一次 DataReceived；未读取的字节要等新数据到来才再引发
         /// </summary>
         private void Receive(FileStream stream)
         {
@@ -114,13 +114,9 @@ namespace System.IO.Ports
                     for (int i = 0; i < n; i++) received.Enqueue(buffer[i]);
                     Monitor.PulseAll(received);
                 }
-                int waiting;
-                SerialDataReceivedEventHandler handler;
-                while (input == stream && (handler = DataReceived) != null && (waiting = BytesToRead) >= ReceivedBytesThreshold)
-                {
+                SerialDataReceivedEventHandler handler = DataReceived;
+                if (input == stream && handler != null && BytesToRead >= ReceivedBytesThreshold)
                     handler(this, new SerialDataReceivedEventArgs(SerialData.Chars));
-                    if (BytesToRead == waiting) break; //处理程序没有取走字节
-                }
             }
             stream.Dispose();
         }
