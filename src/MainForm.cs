@@ -32,7 +32,7 @@ namespace SOLDEVO
         private ToolStripMenuItem menubtn_Language; //菜单 语言
         private ToolStripMenuItem menubtn_CHSimple; //菜单 语言 简体中文
         private ToolStripMenuItem menubtn_CHTradition; //菜单 语言 繁体中文
-        private ToolStripMenuItem menubtn_Enligsh; //菜单 语言 English           
+        private ToolStripMenuItem menubtn_English; //菜单 语言 English           
         private ToolStripMenuItem menubtn_Help; //菜单 帮助           
         private ToolStripMenuItem menubtn_About; //菜单 帮助 关于           
         private StatusStrip MainState; //状态条
@@ -139,9 +139,9 @@ namespace SOLDEVO
         /// Width restoring runs only while this is set; the language handlers clear it while they
         /// rewrite headers.
         /// </summary>
-        public bool flg_Colum = true; //编程界面垂直指示 
+        public bool flg_Column = true; //编程界面垂直指示 
         /// <summary>
-        /// Index into every three-language table, such as g_strbufSubaudio and CommucationError.
+        /// Index into every three-language table, such as g_strbufSubaudio and CommunicationError.
         /// </summary>
         public byte flg_Language= 0; //语言版本，0简体，1-繁体，2-English 
         public string g_strPort="COM1"; //串口端号 
@@ -149,7 +149,7 @@ namespace SOLDEVO
         /// <summary>
         /// Four messages in three languages each, indexed as 0, 3, 6 or 9 plus flg_Language.
         /// </summary>
-        public string[] CommucationError = { "串口不可用！", "串口不可用！", "Invalid port!", "通信错误！", "通信錯誤！", "Commucation error!",
+        public string[] CommunicationError = { "串口不可用！", "串口不可用！", "Invalid port!", "通信错误！", "通信錯誤！", "Commucation error!",
                                                 "完成！", "完成！", "Completed!", "密码错误！", "密碼錯誤！", "Password error!"}; //串口通信错误提示 
         /// <summary>
         /// Six-byte passwords, with unused positions set to 0xFF.
@@ -157,7 +157,7 @@ namespace SOLDEVO
         public byte[] g_ubufOldPassword = { 0xff, 0xff, 0xff, 0xff, 0xff, 0xff }; //旧密码
         public byte[] g_ubufNewPassword = { 0xff, 0xff, 0xff, 0xff, 0xff, 0xff }; //新密码
         /// <summary>
-        /// Compared with the typed old password at step 3 of RevDateOperation.
+        /// Compared with the typed old password at step 3 of RevDataOperation.
         /// </summary>
         public byte[] g_ubufSuperPassword = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 }; //超级密码
         /// <summary>
@@ -193,7 +193,7 @@ namespace SOLDEVO
         public byte g_uCountProgress; //进度条刻度值 
         public int g_dwRecvCount; //接收数据计数 
         /// <summary>
-        /// RevDateOperation state, from 0 to 5.
+        /// RevDataOperation state, from 0 to 5.
         /// </summary>
         public int g_dwStep ; //步骤计数 
         /// <summary>
@@ -248,7 +248,7 @@ namespace SOLDEVO
                     menubtn_CHTradition_Click(sender, e);
                     break;
                 case 2: //English显示界面
-                    menubtn_Enligsh_Click(sender, e);
+                    menubtn_English_Click(sender, e);
                     break;
             }
 
@@ -1084,7 +1084,7 @@ namespace SOLDEVO
             }
             catch (Exception)//如果还没检测到端口或端口不可用
             {
-                MessageBox.Show(CommucationError[flg_Language]); //串口不可用          
+                MessageBox.Show(CommunicationError[flg_Language]); //串口不可用          
             }
         }
         private void toolbtn_Read_Click(object sender, EventArgs e)
@@ -1111,7 +1111,7 @@ namespace SOLDEVO
             }
             catch (Exception)//如果还没检测到端口或端口不可用
             {
-                MessageBox.Show(CommucationError[flg_Language]); //串口不可用          
+                MessageBox.Show(CommunicationError[flg_Language]); //串口不可用          
             }
         }
         private void toolbtn_Write_Click(object sender, EventArgs e)
@@ -1156,7 +1156,7 @@ namespace SOLDEVO
         {
             // Cleared while the headers are rewritten, so list_Channel_ColumnWidthChanged does not
             // restore widths in the meantime.
-            flg_Colum = false; //编程界面垂直指示
+            flg_Column = false; //编程界面垂直指示
             flg_Language = 0; //选择为简体中文
             SaveRenewWaysToRegistry("V1 Language", flg_Language.ToString()); //将语言保存到注册表            
             this.Text = "GALVAVO-V1 对讲机写频软件"; //更改编程界面名称
@@ -1291,7 +1291,7 @@ namespace SOLDEVO
                 if (list_Channel.Items[index].SubItems[12].Text == "關閉" || list_Channel.Items[index].SubItems[12].Text == "Off")
                     list_Channel.Items[index].SubItems[12].Text = "关闭"; //特殊编码
             }            
-            flg_Colum = true; //编程界面垂直指示
+            flg_Column = true; //编程界面垂直指示
         }
 
         /// <summary>
@@ -1299,7 +1299,7 @@ namespace SOLDEVO
         /// </summary>
         private void menubtn_CHTradition_Click(object sender, EventArgs e)
         {
-            flg_Colum = false; //编程界面垂直指示
+            flg_Column = false; //编程界面垂直指示
             flg_Language = 1; //选择为繁体中文           
             SaveRenewWaysToRegistry("V1 Language", flg_Language.ToString()); //将语言保存到注册表           
             this.Text = "GALVAVO-V1 對講機寫頻軟件"; //更改编程界面名称
@@ -1430,15 +1430,15 @@ namespace SOLDEVO
                 if (list_Channel.Items[index].SubItems[12].Text == "关闭" || list_Channel.Items[index].SubItems[12].Text == "Off")
                     list_Channel.Items[index].SubItems[12].Text = "關閉"; //特殊编码
             }            
-            flg_Colum = true; //编程界面垂直指示
+            flg_Column = true; //编程界面垂直指示
         }
 
         /// <summary>
         /// 选择界面:English
         /// </summary>
-        private void menubtn_Enligsh_Click(object sender, EventArgs e)
+        private void menubtn_English_Click(object sender, EventArgs e)
         {
-            flg_Colum = false; //编程界面垂直指示
+            flg_Column = false; //编程界面垂直指示
             flg_Language = 2; //选择为English            
             SaveRenewWaysToRegistry("V1 Language", flg_Language.ToString()); //将语言保存到注册表            
             this.Text = "GALVAVO-V1 Radio Program Software"; //更改编程界面名称
@@ -1569,7 +1569,7 @@ namespace SOLDEVO
                 if (list_Channel.Items[index].SubItems[12].Text == "关闭" || list_Channel.Items[index].SubItems[12].Text == "關閉")
                     list_Channel.Items[index].SubItems[12].Text = "Off"; //特殊编码
             }           
-            flg_Colum = true; //编程界面垂直指示
+            flg_Column = true; //编程界面垂直指示
         }
 
         /// <summary>
@@ -2007,7 +2007,7 @@ namespace SOLDEVO
             // Setting Width raises this event again, and the inequality test stops the second
             // pass. The flags keep it from running before ht_ListWidth is filled and while the
             // headers are being rewritten.
-            if (flg_ListWidth && flg_Colum && list_Channel.Columns[e.ColumnIndex].Width != int.Parse(ht_ListWidth[e.ColumnIndex].ToString()))
+            if (flg_ListWidth && flg_Column && list_Channel.Columns[e.ColumnIndex].Width != int.Parse(ht_ListWidth[e.ColumnIndex].ToString()))
                 list_Channel.Columns[e.ColumnIndex].Width = int.Parse(ht_ListWidth[e.ColumnIndex].ToString()); //保持列表横向尺寸不变
         }
 
@@ -2126,11 +2126,11 @@ namespace SOLDEVO
             while (Comm.IsOpen && Comm.BytesToRead > 0) //一次事件可带来多个字节，读完为止
             {
                 // DataReceived is raised on a worker thread, which is why every control access in
-                // this handler and in RevDateOperation goes through Invoke.
+                // this handler and in RevDataOperation goes through Invoke.
                 try
                 {
                     // Each pass stores one byte. g_dwRecvCount is the fill level of the 12-byte
-                    // frame, and RevDateOperation resets it once a frame is complete. A 13th byte
+                    // frame, and RevDataOperation resets it once a frame is complete. A 13th byte
                     // without a reset runs past the buffer, and that exception lands in the catch
                     // below.
                     g_ubufRecv[g_dwRecvCount++] = (byte)Comm.ReadByte(); //接收数据是否超出数据大小范围?超出，返回。没有，写入到数组
@@ -2147,11 +2147,11 @@ namespace SOLDEVO
                     }
                     else
                     {
-                        // Any non-zero first byte hands the frame to RevDateOperation after every
+                        // Any non-zero first byte hands the frame to RevDataOperation after every
                         // byte. Each step there waits until its expected count is reached.
                         flg_Connect = false; //连接电台状态
                         Comm.ReceivedBytesThreshold = 1; //通信字节引发事件
-                        RevDateOperation(); //接收数据操作
+                        RevDataOperation(); //接收数据操作
                     }
                 }
                 catch (Exception) //异常，跳出通信
@@ -2163,7 +2163,7 @@ namespace SOLDEVO
                     Comm.Close();//关闭串口
                     EventHandler InvokeEvent = (s, ex) =>
                     {
-                        MessageBox.Show(CommucationError[3 + flg_Language]); //通信错误           
+                        MessageBox.Show(CommunicationError[3 + flg_Language]); //通信错误           
                     };
                     this.Invoke(InvokeEvent);
                 }
@@ -2173,7 +2173,7 @@ namespace SOLDEVO
         /// <summary>
         /// 接收数据操作
         /// </summary>
-        public void RevDateOperation()
+        public void RevDataOperation()
         {
             // State machine for one read or write session, advanced one received byte at a time
             // from Comm_DataReceived. Steps 0-4 are the handshake shared by both directions, and
@@ -2188,7 +2188,7 @@ namespace SOLDEVO
                 {
                     EventHandler InvokeEvent = (s, ex) =>
                     {
-                        MessageBox.Show(CommucationError[3 + flg_Language]); //通信错误
+                        MessageBox.Show(CommunicationError[3 + flg_Language]); //通信错误
                     };
                     this.Invoke(InvokeEvent);
                     Comm.DataReceived -= new SerialDataReceivedEventHandler(Comm_DataReceived); //解除数据接收绑定                               
@@ -2212,7 +2212,7 @@ namespace SOLDEVO
                     {
                         EventHandler InvokeEvent = (s, ex) =>
                         {
-                            MessageBox.Show(CommucationError[3 + flg_Language]); //通信错误
+                            MessageBox.Show(CommunicationError[3 + flg_Language]); //通信错误
                         };
                         this.Invoke(InvokeEvent);
                         Comm.DataReceived -= new SerialDataReceivedEventHandler(Comm_DataReceived); //解除数据接收绑定
@@ -2235,7 +2235,7 @@ namespace SOLDEVO
                     {
                         EventHandler InvokeEvent = (s, ex) =>
                         {
-                            MessageBox.Show(CommucationError[3 + flg_Language]); //通信错误
+                            MessageBox.Show(CommunicationError[3 + flg_Language]); //通信错误
                         };
                         this.Invoke(InvokeEvent);
                         Comm.DataReceived -= new SerialDataReceivedEventHandler(Comm_DataReceived); //解除数据接收绑定
@@ -2260,7 +2260,7 @@ namespace SOLDEVO
                     {
                         EventHandler InvokeEvent = (s, ex) =>
                         {
-                            MessageBox.Show(CommucationError[9 + flg_Language]); //密码错误
+                            MessageBox.Show(CommunicationError[9 + flg_Language]); //密码错误
                         };
                         this.Invoke(InvokeEvent);
                         Comm.DataReceived -= new SerialDataReceivedEventHandler(Comm_DataReceived); //解除数据接收绑定
@@ -2297,7 +2297,7 @@ namespace SOLDEVO
                     {
                         EventHandler InvokeEvent = (s, ex) =>
                         {
-                            MessageBox.Show(CommucationError[3 + flg_Language]); //通信错误
+                            MessageBox.Show(CommunicationError[3 + flg_Language]); //通信错误
                         };
                         this.Invoke(InvokeEvent);
                         Comm.DataReceived -= new SerialDataReceivedEventHandler(Comm_DataReceived); //解除数据接收绑定
@@ -2344,7 +2344,7 @@ namespace SOLDEVO
                         {
                             EventHandler InvokeEvent = (s, ex) =>
                             {
-                                MessageBox.Show(CommucationError[3 + flg_Language]); //通信错误
+                                MessageBox.Show(CommunicationError[3 + flg_Language]); //通信错误
                             };
                             this.Invoke(InvokeEvent);
                             Comm.DataReceived -= new SerialDataReceivedEventHandler(Comm_DataReceived); //解除数据接收绑定
@@ -2367,7 +2367,7 @@ namespace SOLDEVO
                                 flg_Completed = true; //读/写入完成
                                 EventHandler InvokeEvent = (s, ex) =>
                                 {
-                                    MessageBox.Show(CommucationError[6 + flg_Language]); //完成
+                                    MessageBox.Show(CommunicationError[6 + flg_Language]); //完成
                                     // FormWrite is closed only when flg_CloseWrite is set. The
                                     // address was already reset to 0 above.
                                     if (flg_CloseWrite)
@@ -2404,7 +2404,7 @@ namespace SOLDEVO
                         g_dwRecvCount = 0;
                         EventHandler InvokeEvent = (s, ex) =>
                         {
-                            MessageBox.Show(CommucationError[3 + flg_Language]); //通信错误
+                            MessageBox.Show(CommunicationError[3 + flg_Language]); //通信错误
                         };
                         this.Invoke(InvokeEvent);
                         Comm.DataReceived -= new SerialDataReceivedEventHandler(Comm_DataReceived); //解除数据接收绑定
@@ -2432,7 +2432,7 @@ namespace SOLDEVO
                             EventHandler InvokeEvent = (s, ex) =>
                             {
                                 SetPanel(true); //通道列表显示保存的数据
-                                MessageBox.Show(CommucationError[6 + flg_Language]); //完成
+                                MessageBox.Show(CommunicationError[6 + flg_Language]); //完成
                                 FormRead.Close(); //关闭读取界面
                                 SetDataAddr(0); //地址复位
                             };
@@ -2544,7 +2544,7 @@ namespace SOLDEVO
             this.menubtn_Language = new ToolStripMenuItem();
             this.menubtn_CHSimple = new ToolStripMenuItem();
             this.menubtn_CHTradition = new ToolStripMenuItem();
-            this.menubtn_Enligsh = new ToolStripMenuItem();
+            this.menubtn_English = new ToolStripMenuItem();
             this.menubtn_Help = new ToolStripMenuItem();
             this.menubtn_About = new ToolStripMenuItem();
             this.MainState = new StatusStrip();
@@ -2833,7 +2833,7 @@ namespace SOLDEVO
             this.menubtn_Language.DropDownItems.AddRange(new ToolStripItem[] {
             this.menubtn_CHSimple,
             this.menubtn_CHTradition,
-            this.menubtn_Enligsh});
+            this.menubtn_English});
             this.menubtn_Language.Name = "menubtn_Language";
             this.menubtn_Language.ShortcutKeys = ((Keys)((Keys.Alt | Keys.L)));
             this.menubtn_Language.Size = new Size(58, 21);
@@ -2853,12 +2853,12 @@ namespace SOLDEVO
             this.menubtn_CHTradition.Text = "中文繁體";
             this.menubtn_CHTradition.Click += new EventHandler(this.menubtn_CHTradition_Click);
             // 
-            // menubtn_Enligsh
+            // menubtn_English
             // 
-            this.menubtn_Enligsh.Name = "menubtn_Enligsh";
-            this.menubtn_Enligsh.Size = new Size(124, 22);
-            this.menubtn_Enligsh.Text = "English";
-            this.menubtn_Enligsh.Click += new EventHandler(this.menubtn_Enligsh_Click);
+            this.menubtn_English.Name = "menubtn_English";
+            this.menubtn_English.Size = new Size(124, 22);
+            this.menubtn_English.Text = "English";
+            this.menubtn_English.Click += new EventHandler(this.menubtn_English_Click);
             // 
             // menubtn_Help
             // 

@@ -61,7 +61,7 @@ namespace SOLDEVO
             }
             catch (Exception) //端口不可用
             {
-                MessageBox.Show(main.CommucationError[main.flg_Language]); //串口不可用
+                MessageBox.Show(main.CommunicationError[main.flg_Language]); //串口不可用
             }
         }
 
@@ -75,7 +75,7 @@ namespace SOLDEVO
             {
                 main.Comm.DataReceived -= new SerialDataReceivedEventHandler(main.Comm_DataReceived); //解除数据接收绑定
                 main.Comm.Close(); //关闭串口
-                MessageBox.Show(main.CommucationError[3 + main.flg_Language]); //通信错误
+                MessageBox.Show(main.CommunicationError[3 + main.flg_Language]); //通信错误
             }
             pbar_Comm.Value = main.g_uCountProgress; //通信进度条位置
         }

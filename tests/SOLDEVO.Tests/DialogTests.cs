@@ -59,7 +59,7 @@ namespace SOLDEVO.Tests
                 ListView list = ui.Field<ListView>("list_Channel");
                 ui.Do(() => { list.Items[0].SubItems[2].Text = "435.12500"; list.Items[0].SubItems[3].Text = "无"; list.Items[0].SubItems[6].Text = "是"; });
 
-                ui.Do(() => ui.Field<ToolStripMenuItem>("menubtn_Enligsh").PerformClick());
+                ui.Do(() => ui.Field<ToolStripMenuItem>("menubtn_English").PerformClick());
                 Assert.Equal("Rx Frequency", ui.Do(() => list.Columns[2].Text));
                 Assert.Equal("Off", ui.Do(() => ui.Field<ComboBox>("cbox_Beep").Items[0]));
                 Assert.Equal("None", ui.Cell(0, 3));
@@ -71,7 +71,7 @@ namespace SOLDEVO.Tests
                 Assert.Equal("无", ui.Cell(0, 3));
                 Assert.Equal("是", ui.Cell(0, 6));
 
-                ui.Do(() => ui.Field<ToolStripMenuItem>("menubtn_Enligsh").PerformClick());
+                ui.Do(() => ui.Field<ToolStripMenuItem>("menubtn_English").PerformClick());
             }
             using (var ui = new Ui(null))
             {
