@@ -1575,7 +1575,7 @@ namespace SOLDEVO
         /// <summary>
         /// 密码更新变化
         /// </summary>
-        private void chboxPwChange_CheckedChanged(object sender, EventArgs e)
+        private void chbox_PwChange_CheckedChanged(object sender, EventArgs e)
         {
             if (chbox_PwChange.CheckState == CheckState.Checked)
             {
@@ -3027,7 +3027,7 @@ namespace SOLDEVO
             this.chbox_PwChange.Size = new Size(15, 14);
             this.chbox_PwChange.TabIndex = 55;
             this.chbox_PwChange.UseVisualStyleBackColor = true;
-            this.chbox_PwChange.CheckedChanged += new EventHandler(this.chboxPwChange_CheckedChanged);
+            this.chbox_PwChange.CheckedChanged += new EventHandler(this.chbox_PwChange_CheckedChanged);
             // 
             // label2
             // 
