@@ -403,14 +403,14 @@ namespace SOLDEVO
             {
                 // Byte 960 bits: 0 beep, 1 power save, 2-3 voice language, 6 scan mode. Example:
                 // 0x87 gives language 1, beep 1, power save 1 and scan mode 0.
-                cbox_Language.SelectedIndex = (byte)((buffer[960] & 0x0c) >> 2); //报号语言
-                cbox_Beep.SelectedIndex = (byte)(buffer[960] & 0x01); //提示音
-                cbox_Sq.SelectedIndex = (byte)buffer[961]; //静噪等级
-                cbox_VoxLevel.SelectedIndex = (byte)buffer[964]; //声控等级
-                cbox_VoxDelay.SelectedIndex = (byte)buffer[967]; //声控延时
-                cbox_ScanMode.SelectedIndex = (byte)((buffer[960] & 0x40) >> 6); //扫描模式
-                cbox_PowerSave.SelectedIndex = (byte)((buffer[960] & 0x02) >> 1); //电池省电
-                cbox_TOT.SelectedIndex = (byte)buffer[963]; //发射限时
+                cbox_Language.SelectedIndex = (buffer[960] & 0x0c) >> 2; //报号语言
+                cbox_Beep.SelectedIndex = buffer[960] & 0x01; //提示音
+                cbox_Sq.SelectedIndex = buffer[961]; //静噪等级
+                cbox_VoxLevel.SelectedIndex = buffer[964]; //声控等级
+                cbox_VoxDelay.SelectedIndex = buffer[967]; //声控延时
+                cbox_ScanMode.SelectedIndex = (buffer[960] & 0x40) >> 6; //扫描模式
+                cbox_PowerSave.SelectedIndex = (buffer[960] & 0x02) >> 1; //电池省电
+                cbox_TOT.SelectedIndex = buffer[963]; //发射限时
                 cbox_UpLong.SelectedIndex = buffer[968]; //侧键1(长)
                 cbox_UpShort.SelectedIndex = buffer[962]; //侧键1(短)
                 cbox_DownLong.SelectedIndex = buffer[969]; //侧键2(长)
