@@ -739,49 +739,41 @@ namespace SOLDEVO
             // Normalises a typed tone so that a dot always precedes the last digit. "67" and "67."
             // become "67.0", and "123" and "123." become "123.0". Digital tones and complete forms
             // pass unchanged.
-            string str;
             if (s[0] == 'D') //如果是数字模式
             {
-                str = s;
-                return str;
+                return s;
             }
             else//如果是模拟模式
             {
                 if (s.Length == 2)
                 {
-                    str = s + ".0";
-                    return str;
+                    return s + ".0";
                 }
                 if (s.Length == 3)
                 {
                     if (s[2] == '.') //如果模拟亚音频是小数
                     {
-                        str = s + "0";
-                        return str;
+                        return s + "0";
                     }
                     else
                     {
-                        str = s + ".0";
-                        return str;
+                        return s + ".0";
                     }
                 }
                 if (s.Length == 4)
                 {
                     if (s[3] == '.')
                     {
-                        str = s + "0";
-                        return str;
+                        return s + "0";
                     }
                     else
                     {
-                        str = s;
-                        return str;
+                        return s;
                     }
                 }
                 else
                 {
-                    str = s;
-                    return str;
+                    return s;
                 }
             }
         }
@@ -793,8 +785,7 @@ namespace SOLDEVO
         {
             // Expects exactly "NNN.NNNNN"; position 3 is skipped. Nibbles are packed so the last
             // digit pair lands in the top byte: "435.12500" gives 0x00255143.
-            uint uVal = 0;
-            uVal = (uint)(freq[7] - 0x30);
+            uint uVal = (uint)(freq[7] - 0x30);
             uVal <<= 4;
             uVal += (uint)(freq[8] - 0x30);
             uVal <<= 4;
@@ -820,8 +811,7 @@ namespace SOLDEVO
             // Bytes arrive least significant digit pair first, so 0x00, 0x25, 0x51, 0x43 gives
             // "435.12500". Erased 0xFF bytes print each nibble as "15", which puts a digit at
             // position 3. The check then fails and an empty string comes back.
-            string s = "";
-            s = (a4 >> 4).ToString();
+            string s = (a4 >> 4).ToString();
             s += (a4 & 0x0f).ToString();
             s += (a3 >> 4).ToString();
             s += ".";
@@ -850,13 +840,11 @@ namespace SOLDEVO
             {
                 if (s.Length < 3)
                 {
-                    ff = "";
-                    return ff;
+                    return "";
                 }
                 if ((s.Length == 3) || (s.Length == 4))
                 {
-                    ff = s.Substring(0, 3) + ".00000";
-                    return ff;
+                    return s.Substring(0, 3) + ".00000";
                 }
                 else
                 {
@@ -869,8 +857,7 @@ namespace SOLDEVO
             }
             catch (Exception)
             {
-                ff = "";
-                return ff;
+                return "";
             }
             return ff;
         }
@@ -1009,7 +996,6 @@ namespace SOLDEVO
         private void menubtn_Open_Click(object sender, EventArgs e)
         {
             HideControl(); //隐藏编程界面的cbox_，txt_
-            byte[] buffer = new byte[16];
             OpenFileDialog OpenFile = new OpenFileDialog();
             OpenFile.Filter = "Untitled(*.vdat)|*.vdat";
             if (OpenFile.ShowDialog() == DialogResult.OK)
