@@ -2170,7 +2170,7 @@ namespace SOLDEVO
             {
                 // Step 0 acts on the very first byte and does not wait for more.
                 g_dwRecvCount = 0;
-                if (g_ubufRecv[0] != 0x06) //判断连接字节是否正确
+                if (g_ubufRecv[0] != CMD_OK[0]) //判断连接字节是否正确
                 {
                     EventHandler InvokeEvent = (s, ex) =>
                     {
@@ -2213,11 +2213,11 @@ namespace SOLDEVO
             }
             else if (g_dwStep == 2) //步骤2
             {
-                // A single acknowledge byte is expected, the same 0x06 value as CMD_OK.
+                // A single acknowledge byte, CMD_OK, is expected.
                 if (g_dwRecvCount == 1) //判断密码应答字节是否正确
                 {
                     g_dwRecvCount = 0;
-                    if (g_ubufRecv[0] != 0x06)
+                    if (g_ubufRecv[0] != CMD_OK[0])
                     {
                         EventHandler InvokeEvent = (s, ex) =>
                         {
@@ -2279,7 +2279,7 @@ namespace SOLDEVO
                 if (g_dwRecvCount == 1) //判断密码应答字节是否正确
                 {
                     g_dwRecvCount = 0;
-                    if (g_ubufRecv[0] != 0x06)
+                    if (g_ubufRecv[0] != CMD_OK[0])
                     {
                         EventHandler InvokeEvent = (s, ex) =>
                         {
@@ -2326,7 +2326,7 @@ namespace SOLDEVO
                     if (g_dwRecvCount == 1) //判断写入应答字节是否正确
                     {
                         g_dwRecvCount = 0;
-                        if (g_ubufRecv[0] != 0x06)
+                        if (g_ubufRecv[0] != CMD_OK[0])
                         {
                             EventHandler InvokeEvent = (s, ex) =>
                             {
